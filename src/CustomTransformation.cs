@@ -7,7 +7,7 @@ using AIS2.Transformation;
 namespace AIS2.CustomTransformations
 {
 	[Component("CustomTransformation")]
-	public class CustomTransformation: Transformation
+	public class CustomTransformation: AIS2.Transformation.Transformation
 		{
 			public CustomTransformation(CollaborationBase parent): base(parent) { }
 
